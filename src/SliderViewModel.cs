@@ -14,11 +14,9 @@ namespace SliderTest {
         /// </summary>
         public SliderViewModel() {
             SelectionStart = 0.25;
-            var left = SelectionStart;
             SelectionEnd = 0.5;
-            var right = SelectionEnd;
             
-            SelectionDouble = new SelectionRange<double>(left, right);
+            SelectionDouble = new SelectionRange<double>(SelectionStart, SelectionEnd);
         }
     
         public double SelectionStart {
